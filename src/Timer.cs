@@ -36,9 +36,9 @@ public class Timer : MonoBehaviour
             timer1.text = LeftTime.ToString();
             timer2.text = LeftTime2.ToString();
             yield return new WaitForSeconds(1f);
-            // After 1 is shown, seconds wrap to 60 and a minute is taken, so the next value shown
+            // After 0 is shown, seconds wrap to 60 and a minute is taken, so the next value shown
             // is 59.
-            if (LeftTime == 1)
+            if (LeftTime == 0)
             {
                 LeftTime = 60;
                 LeftTime2--;
