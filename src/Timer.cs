@@ -28,6 +28,11 @@ public class Timer : MonoBehaviour
         //initiate time left value
         LeftTime = TotalTime;
         LeftTime2 = TotalTime2;
+        if (LeftTime == 0)
+        {
+            LeftTime = 60;
+            LeftTime2--;
+        }
         // Exact float checks hold only while TotalTime and TotalTime2 are whole numbers; minutes
         // reaching -1 means time is up.
         while ((LeftTime2!=-1f) && (LeftTime !=0f))
